@@ -335,7 +335,7 @@ namespace ConvertDataTableAndList
             }
 
             /// <summary>
-            /// String property names follow the field number, except for field11 below.
+            /// String property names follow the field number.
             /// </summary>
             public string Field1
             {
@@ -456,11 +456,7 @@ namespace ConvertDataTableAndList
 
 
 
-            /// <summary>
-            /// This public name is Field111, yet it reads and writes field11. Anything that binds
-            /// by property name, such as a table column map, must use Field111 to reach this slot.
-            /// </summary>
-            public string Field111
+            public string Field11
             {
                 set
                 {
@@ -471,9 +467,6 @@ namespace ConvertDataTableAndList
                     return this.field11;
                 }
             }
-            /// <summary>
-            /// From Field12 on, the names again match their backing fields.
-            /// </summary>
             public string Field12
             {
                 set

@@ -2,7 +2,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
 
 
