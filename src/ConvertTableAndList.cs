@@ -22,12 +22,8 @@ namespace ConvertDataTableAndList
             string ColumnName = string.Empty;
             if (dt.Rows.Count == 0)
             {
-                //为了属性能够被列举出，至少有一个记录，所以添加一个记录
-                DataRow dr = dt.NewRow();
-                // An empty table is given one blank row so the loop runs once; the caller gets a
-                // single object with default values instead of an empty list, and the table passed
-                // in gains that row.
-                dt.Rows.Add(dr);
+                // An empty table gives an empty list and is left unchanged.
+                return list;
             }
             
             foreach (DataRow dr in dt.Rows)
@@ -80,7 +76,7 @@ namespace ConvertDataTableAndList
                 foreach (PropertyInfo p in pi)
                 {
                     //字段名和字段类型
-                    t1.Columns.Add(p.Name, p.PropertyType);
+                    t1.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                 }
 
                 //2.赋值
@@ -164,10 +160,9 @@ namespace ConvertDataTableAndList
                 {
                     if (dr[i] is DBNull)
                     {
-                        // A null cell becomes an empty string; loading that back into a non-string
-                        // column may fail or give a different value, so null cells do not survive
-                        // a round trip.
-                        item.Add("");
+                        // A null cell becomes an empty string in a string column and null in any
+                        // other column, which ConvertOleListToDataTable loads back as a null cell.
+                        item.Add(tDataTable.Columns[i].DataType == typeof(string) ? (object)"" : null);
                     }
                     else
                     {

@@ -16,7 +16,7 @@ namespace ConvertDataTableAndList.Tests
             dt.Columns.Add("qty", typeof(decimal));
             dt.Columns.Add("recid", typeof(int));
             dt.Rows.Add("上海仓库", 12.5m, 1);
-            dt.Rows.Add(DBNull.Value, 3m, 2);
+            dt.Rows.Add(DBNull.Value, DBNull.Value, 2);
             return dt;
         }
 
@@ -62,6 +62,15 @@ namespace ConvertDataTableAndList.Tests
             Assert.Equal("光明", t.Rows[0]["brand_name"]);
             Assert.Equal(false, t.Rows[1]["ifshow"]);
             Assert.Equal(2, t.Rows[1]["recid"]);
+
+            DataTable counts = ConvertTableAndList.ConvertListToDataTable(new List<Count> { new Count { qty = 5 }, new Count() }, "count");
+            Assert.Equal(typeof(int), counts.Columns["qty"].DataType);
+            Assert.Equal(new object[] { 5, DBNull.Value }, new[] { counts.Rows[0]["qty"], counts.Rows[1]["qty"] });
+        }
+
+        private class Count
+        {
+            public int? qty { get; set; }
         }
 
         [Fact]
@@ -72,7 +81,7 @@ namespace ConvertDataTableAndList.Tests
             Assert.Equal(3, items.Count);
             Assert.Equal(new object[] { "stock_name,System.String", "qty,System.Decimal", "recid,System.Int32" }, items[0]);
             Assert.Equal(new object[] { "上海仓库", 12.5m, 1 }, items[1]);
-            Assert.Equal(new object[] { "", 3m, 2 }, items[2]);
+            Assert.Equal(new object[] { "", null, 2 }, items[2]);
         }
 
         [Fact]
@@ -87,7 +96,7 @@ namespace ConvertDataTableAndList.Tests
             Assert.Equal(new[] { typeof(string), typeof(decimal), typeof(int) }, new[] { t.Columns[0].DataType, t.Columns[1].DataType, t.Columns[2].DataType });
             Assert.Equal(2, t.Rows.Count);
             Assert.Equal(new object[] { "上海仓库", 12.5m, 1 }, t.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "", 3m, 2 }, t.Rows[1].ItemArray);
+            Assert.Equal(new object[] { "", DBNull.Value, 2 }, t.Rows[1].ItemArray);
         }
 
         [Fact]
@@ -162,7 +171,7 @@ namespace ConvertDataTableAndList.Tests
         }
 
         [Fact]
-        public void ConvertTableToList_OnEmptyTableGivesOneDefaultObjectAndAddsThatRow()
+        public void ConvertTableToList_OnEmptyTableGivesEmptyListAndLeavesTableUnchanged()
         {
             DataTable dt = new DataTable();
             dt.Columns.Add("brand_name", typeof(string));
@@ -170,10 +179,8 @@ namespace ConvertDataTableAndList.Tests
 
             List<BaseInforManager.Brand> list = ConvertTableAndList.ConvertTableToList<BaseInforManager.Brand>(dt);
 
-            BaseInforManager.Brand only = Assert.Single(list);
-            Assert.Null(only.brand_name);
-            Assert.Equal(0, only.recid);
-            Assert.Equal(1, dt.Rows.Count);
+            Assert.Empty(list);
+            Assert.Equal(0, dt.Rows.Count);
         }
 
         [Fact]
