@@ -1129,16 +1129,12 @@ namespace ConvertDataTableAndList
                 get { return Okqty; }
                 set { Okqty = value; }
             }
-            private decimal Nokqty;
+            private decimal Noqty;
 
-            /// <summary>
-            /// This property is named noqty while its field is Nokqty; a column-to-property mapper
-            /// must match the column "noqty", and renaming either side breaks the match.
-            /// </summary>
             public decimal noqty
             {
-                get { return Nokqty; }
-                set { Nokqty = value; }
+                get { return Noqty; }
+                set { Noqty = value; }
             }
             private string Itemno;
 
