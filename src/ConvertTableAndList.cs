@@ -85,13 +85,11 @@ namespace ConvertDataTableAndList
                     ArrayList tempList = new ArrayList();
                     foreach (PropertyInfo p in pi)
                     {
-                        object obj = p.GetValue(list[i], null);
-                        tempList.Add(obj);
+                        tempList.Add(p.GetValue(list[i], null));
                     }
-                    object[] arr = tempList.ToArray();
 
                     //载入一行记录，并提交记录
-                    t1.LoadDataRow(arr, true);
+                    t1.LoadDataRow(tempList.ToArray(), true);
                 }
             }
             return t1;
@@ -116,9 +114,9 @@ namespace ConvertDataTableAndList
                 {
                     // Each entry of the first Item is "name,type name"; a column name that
                     // contains a comma breaks the split.
-                    string[] tempList = useList[0][i].ToString().Trim().Split(',');
+                    string[] nameAndType = useList[0][i].ToString().Trim().Split(',');
                     //字段名和字段类型 
-                    t.Columns.Add(tempList[0].Trim(), System.Type.GetType(tempList[1].ToString().Trim()));
+                    t.Columns.Add(nameAndType[0].Trim(), System.Type.GetType(nameAndType[1].Trim()));
                 }
 
                 // Rows start at index 1 because index 0 holds the column layout.
@@ -126,9 +124,8 @@ namespace ConvertDataTableAndList
                 {
                     // Each Item after the first must list its values in column order, one per
                     // column.
-                    object[] arr = useList[i].ToArray();
                     //载入一行记录，并提交记录
-                    t.LoadDataRow(arr, true);
+                    t.LoadDataRow(useList[i].ToArray(), true);
                 }
             }
             return t;
@@ -162,7 +159,7 @@ namespace ConvertDataTableAndList
                     {
                         // A null cell becomes an empty string in a string column and null in any
                         // other column, which ConvertOleListToDataTable loads back as a null cell.
-                        item.Add(tDataTable.Columns[i].DataType == typeof(string) ? (object)"" : null);
+                        item.Add(tDataTable.Columns[i].DataType == typeof(string) ? "" : null);
                     }
                     else
                     {
